@@ -687,5 +687,474 @@ namespace Reports
         {
             e.Value = this.ToString(sender, (SSTServiceTaxPartB1.Description), true);
         }
+        
+        public void Text51__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = Text51.TextFormat.Format(this.CheckExcelValue(sender, (SSTServiceTaxPartB1.Amount)));
+        }
+        
+        /// <summary>
+        /// Page8 is the service tax section's declaration page. Its nine fields print the same
+        /// values, under the same conditions, as their twins on Page4, Text6 to Text16.
+        /// </summary>
+        public void Text4__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, (SST.DeclareName), true);
+        }
+        
+        public void Text10__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((SST.DeclareICNo.Length > 0), SST.DeclareICNo, (SST.DeclarePassportNo.Length > 0), SST.DeclarePassportNo)), true);
+        }
+        
+        private void Text11_Conditions(object sender, EventArgs e)
+        {
+            if (SST.DeclareICNo.Length > 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F), StiConditionPermissions.All);
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
+                ((IStiBorder)sender).Border.Side = StiBorderSides.None;
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+        
+        public void Text11__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "______________";
+        }
+        
+        private void Text12_Conditions(object sender, EventArgs e)
+        {
+            if (SST.DeclarePassportNo.Length > 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F), StiConditionPermissions.All);
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
+                ((IStiBorder)sender).Border.Side = StiBorderSides.None;
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+        
+        public void Text12__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "_______";
+        }
+        
+        public void TextInCells1__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, ((SST.DeclareSignDate.ToString("dd"))), true);
+        }
+        
+        public void TextInCells2__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, ((SST.DeclareSignDate.ToString("MM"))), true);
+        }
+        
+        public void TextInCells3__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, (SST.DeclareSignDate.Year), true);
+        }
+        
+        public void Text14__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, (SST.DeclareNationality), true);
+        }
+        
+        public void Text15__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, (SST.DeclareTelNumber), true);
+        }
+        
+        private void InitializeComponent() {
+			this.SST = new Report.SSTDataSource();
+			this.SSTSalesTaxPartB1 = new Report.SSTSalesTaxPartB1DataSource();
+			this.SSTServiceTaxPartB1 = new Report.SSTServiceTaxPartB1DataSource();
+			this.Page1 = new Stimulsoft.Report.Components.StiPage();
+			this.Page1.Name = "Page1";
+			this.Page1.BeforePrint += new System.EventHandler(this.Page1_Conditions);
+			this.DataBand1 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand1.Name = "DataBand1";
+			this.DataBand1.DataSourceName = "SST";
+			this.Image1 = new Stimulsoft.Report.Components.StiImage();
+			this.Image1.Name = "Image1";
+			this.Image1.DataColumn = "SST.Page1";
+			this.Text5 = new Stimulsoft.Report.Components.StiText();
+			this.Text5.Name = "Text5";
+			this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+			this.Text3 = new Stimulsoft.Report.Components.StiText();
+			this.Text3.Name = "Text3";
+			this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+			this.TextInCells7 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells7.Name = "TextInCells7";
+			this.TextInCells7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells7__GetValue);
+			this.TextInCells8 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells8.Name = "TextInCells8";
+			this.TextInCells8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells8__GetValue);
+			this.TextInCells9 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells9.Name = "TextInCells9";
+			this.TextInCells9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells9__GetValue);
+			this.TextInCells10 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells10.Name = "TextInCells10";
+			this.TextInCells10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells10__GetValue);
+			this.TextInCells11 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells11.Name = "TextInCells11";
+			this.TextInCells11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells11__GetValue);
+			this.TextInCells12 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells12.Name = "TextInCells12";
+			this.TextInCells12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells12__GetValue);
+			this.TextInCells13 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells13.Name = "TextInCells13";
+			this.TextInCells13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells13__GetValue);
+			this.TextInCells14 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells14.Name = "TextInCells14";
+			this.TextInCells14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells14__GetValue);
+			this.TextInCells15 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells15.Name = "TextInCells15";
+			this.TextInCells15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells15__GetValue);
+			this.Text18 = new Stimulsoft.Report.Components.StiText();
+			this.Text18.Name = "Text18";
+			this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+			this.Page1_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page2 = new Stimulsoft.Report.Components.StiPage();
+			this.Page2.Name = "Page2";
+			this.Page2.BeforePrint += new System.EventHandler(this.Page2_Conditions);
+			this.DataBand2 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand2.Name = "DataBand2";
+			this.DataBand2.DataSourceName = "SST";
+			this.Image2 = new Stimulsoft.Report.Components.StiImage();
+			this.Image2.Name = "Image2";
+			this.Image2.DataColumn = "SST.Page2";
+			this.Text26 = new Stimulsoft.Report.Components.StiText();
+			this.Text26.Name = "Text26";
+			this.Text26.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+			this.Text19 = new Stimulsoft.Report.Components.StiText();
+			this.Text19.Name = "Text19";
+			this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+			this.Text31 = new Stimulsoft.Report.Components.StiText();
+			this.Text31.Name = "Text31";
+			this.Text31.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+			this.Text33 = new Stimulsoft.Report.Components.StiText();
+			this.Text33.Name = "Text33";
+			this.Text33.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+			this.Text35 = new Stimulsoft.Report.Components.StiText();
+			this.Text35.Name = "Text35";
+			this.Text35.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+			this.Text37 = new Stimulsoft.Report.Components.StiText();
+			this.Text37.Name = "Text37";
+			this.Text37.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+			this.Text39 = new Stimulsoft.Report.Components.StiText();
+			this.Text39.Name = "Text39";
+			this.Text39.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+			this.Panel1 = new Stimulsoft.Report.Components.StiPanel();
+			this.Panel1.Name = "Panel1";
+			this.DataSSTSalesTaxPartB1 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataSSTSalesTaxPartB1.Name = "DataSSTSalesTaxPartB1";
+			this.DataSSTSalesTaxPartB1.DataSourceName = "SSTSalesTaxPartB1";
+			this.DataSSTSalesTaxPartB1_ItemNo = new Stimulsoft.Report.Components.StiText();
+			this.DataSSTSalesTaxPartB1_ItemNo.Name = "DataSSTSalesTaxPartB1_ItemNo";
+			this.DataSSTSalesTaxPartB1_ItemNo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DataSSTSalesTaxPartB1_ItemNo__GetValue);
+			this.DataSSTSalesTaxPartB1_TariffCode = new Stimulsoft.Report.Components.StiText();
+			this.DataSSTSalesTaxPartB1_TariffCode.Name = "DataSSTSalesTaxPartB1_TariffCode";
+			this.DataSSTSalesTaxPartB1_TariffCode.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DataSSTSalesTaxPartB1_TariffCode__GetValue);
+			this.DataSSTSalesTaxPartB1_Description = new Stimulsoft.Report.Components.StiText();
+			this.DataSSTSalesTaxPartB1_Description.Name = "DataSSTSalesTaxPartB1_Description";
+			this.DataSSTSalesTaxPartB1_Description.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DataSSTSalesTaxPartB1_Description__GetValue);
+			this.DataSSTSalesTaxPartB1_Amount = new Stimulsoft.Report.Components.StiText();
+			this.DataSSTSalesTaxPartB1_Amount.Name = "DataSSTSalesTaxPartB1_Amount";
+			this.DataSSTSalesTaxPartB1_Amount.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.DataSSTSalesTaxPartB1_Amount.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DataSSTSalesTaxPartB1_Amount__GetValue);
+			this.Text41 = new Stimulsoft.Report.Components.StiText();
+			this.Text41.Name = "Text41";
+			this.Text41.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+			this.Text42 = new Stimulsoft.Report.Components.StiText();
+			this.Text42.Name = "Text42";
+			this.Text42.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+			this.Text46 = new Stimulsoft.Report.Components.StiText();
+			this.Text46.Name = "Text46";
+			this.Text46.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
+			this.Text47 = new Stimulsoft.Report.Components.StiText();
+			this.Text47.Name = "Text47";
+			this.Text47.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+			this.Page2_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page3 = new Stimulsoft.Report.Components.StiPage();
+			this.Page3.Name = "Page3";
+			this.Page3.BeforePrint += new System.EventHandler(this.Page3_Conditions);
+			this.DataBand3 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand3.Name = "DataBand3";
+			this.DataBand3.DataSourceName = "SST";
+			this.Image3 = new Stimulsoft.Report.Components.StiImage();
+			this.Image3.Name = "Image3";
+			this.Image3.DataColumn = "SST.Page3";
+			this.Text21 = new Stimulsoft.Report.Components.StiText();
+			this.Text21.Name = "Text21";
+			this.Text21.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+			this.Text22 = new Stimulsoft.Report.Components.StiText();
+			this.Text22.Name = "Text22";
+			this.Text22.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+			this.Text23 = new Stimulsoft.Report.Components.StiText();
+			this.Text23.Name = "Text23";
+			this.Text23.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+			this.Text24 = new Stimulsoft.Report.Components.StiText();
+			this.Text24.Name = "Text24";
+			this.Text24.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+			this.Text25 = new Stimulsoft.Report.Components.StiText();
+			this.Text25.Name = "Text25";
+			this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+			this.Text27 = new Stimulsoft.Report.Components.StiText();
+			this.Text27.Name = "Text27";
+			this.Text27.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+			this.Text28 = new Stimulsoft.Report.Components.StiText();
+			this.Text28.Name = "Text28";
+			this.Text28.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+			this.Text29 = new Stimulsoft.Report.Components.StiText();
+			this.Text29.Name = "Text29";
+			this.Text29.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+			this.Text30 = new Stimulsoft.Report.Components.StiText();
+			this.Text30.Name = "Text30";
+			this.Text30.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+			this.Page3_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page4 = new Stimulsoft.Report.Components.StiPage();
+			this.Page4.Name = "Page4";
+			this.Page4.BeforePrint += new System.EventHandler(this.Page4_Conditions);
+			this.DataBand4 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand4.Name = "DataBand4";
+			this.DataBand4.DataSourceName = "SST";
+			this.Image4 = new Stimulsoft.Report.Components.StiImage();
+			this.Image4.Name = "Image4";
+			this.Image4.DataColumn = "SST.Page4";
+			this.Text6 = new Stimulsoft.Report.Components.StiText();
+			this.Text6.Name = "Text6";
+			this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+			this.Text7 = new Stimulsoft.Report.Components.StiText();
+			this.Text7.Name = "Text7";
+			this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+			this.Text8 = new Stimulsoft.Report.Components.StiText();
+			this.Text8.Name = "Text8";
+			this.Text8.BeforePrint += new System.EventHandler(this.Text8_Conditions);
+			this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+			this.Text9 = new Stimulsoft.Report.Components.StiText();
+			this.Text9.Name = "Text9";
+			this.Text9.BeforePrint += new System.EventHandler(this.Text9_Conditions);
+			this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+			this.TextInCells4 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells4.Name = "TextInCells4";
+			this.TextInCells4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells4__GetValue);
+			this.TextInCells5 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells5.Name = "TextInCells5";
+			this.TextInCells5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells5__GetValue);
+			this.TextInCells6 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells6.Name = "TextInCells6";
+			this.TextInCells6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells6__GetValue);
+			this.Text13 = new Stimulsoft.Report.Components.StiText();
+			this.Text13.Name = "Text13";
+			this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+			this.Text16 = new Stimulsoft.Report.Components.StiText();
+			this.Text16.Name = "Text16";
+			this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+			this.Page4_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page5 = new Stimulsoft.Report.Components.StiPage();
+			this.Page5.Name = "Page5";
+			this.Page5.BeforePrint += new System.EventHandler(this.Page5_Conditions);
+			this.DataBand5 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand5.Name = "DataBand5";
+			this.DataBand5.DataSourceName = "SST";
+			this.Image5 = new Stimulsoft.Report.Components.StiImage();
+			this.Image5.Name = "Image5";
+			this.Image5.DataColumn = "SST.Page1";
+			this.Text1 = new Stimulsoft.Report.Components.StiText();
+			this.Text1.Name = "Text1";
+			this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+			this.Text2 = new Stimulsoft.Report.Components.StiText();
+			this.Text2.Name = "Text2";
+			this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+			this.TextInCells16 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells16.Name = "TextInCells16";
+			this.TextInCells16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells16__GetValue);
+			this.TextInCells17 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells17.Name = "TextInCells17";
+			this.TextInCells17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells17__GetValue);
+			this.TextInCells18 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells18.Name = "TextInCells18";
+			this.TextInCells18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells18__GetValue);
+			this.TextInCells19 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells19.Name = "TextInCells19";
+			this.TextInCells19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells19__GetValue);
+			this.TextInCells20 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells20.Name = "TextInCells20";
+			this.TextInCells20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells20__GetValue);
+			this.TextInCells21 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells21.Name = "TextInCells21";
+			this.TextInCells21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells21__GetValue);
+			this.TextInCells22 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells22.Name = "TextInCells22";
+			this.TextInCells22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells22__GetValue);
+			this.TextInCells23 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells23.Name = "TextInCells23";
+			this.TextInCells23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells23__GetValue);
+			this.TextInCells24 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells24.Name = "TextInCells24";
+			this.TextInCells24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells24__GetValue);
+			this.Text17 = new Stimulsoft.Report.Components.StiText();
+			this.Text17.Name = "Text17";
+			this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+			this.Page5_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page6 = new Stimulsoft.Report.Components.StiPage();
+			this.Page6.Name = "Page6";
+			this.Page6.BeforePrint += new System.EventHandler(this.Page6_Conditions);
+			this.DataBand6 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand6.Name = "DataBand6";
+			this.DataBand6.DataSourceName = "SST";
+			this.Image6 = new Stimulsoft.Report.Components.StiImage();
+			this.Image6.Name = "Image6";
+			this.Image6.DataColumn = "SST.Page2";
+			this.Text20 = new Stimulsoft.Report.Components.StiText();
+			this.Text20.Name = "Text20";
+			this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+			this.Text32 = new Stimulsoft.Report.Components.StiText();
+			this.Text32.Name = "Text32";
+			this.Text32.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+			this.Text34 = new Stimulsoft.Report.Components.StiText();
+			this.Text34.Name = "Text34";
+			this.Text34.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+			this.Text36 = new Stimulsoft.Report.Components.StiText();
+			this.Text36.Name = "Text36";
+			this.Text36.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+			this.Text38 = new Stimulsoft.Report.Components.StiText();
+			this.Text38.Name = "Text38";
+			this.Text38.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text38.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text38__GetValue);
+			this.Text40 = new Stimulsoft.Report.Components.StiText();
+			this.Text40.Name = "Text40";
+			this.Text40.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+			this.Text43 = new Stimulsoft.Report.Components.StiText();
+			this.Text43.Name = "Text43";
+			this.Text43.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+			this.Text44 = new Stimulsoft.Report.Components.StiText();
+			this.Text44.Name = "Text44";
+			this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+			this.Text45 = new Stimulsoft.Report.Components.StiText();
+			this.Text45.Name = "Text45";
+			this.Text45.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
+			this.Panel2 = new Stimulsoft.Report.Components.StiPanel();
+			this.Panel2.Name = "Panel2";
+			this.DataBand9 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand9.Name = "DataBand9";
+			this.DataBand9.DataSourceName = "SSTServiceTaxPartB1";
+			this.Text48 = new Stimulsoft.Report.Components.StiText();
+			this.Text48.Name = "Text48";
+			this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+			this.Text49 = new Stimulsoft.Report.Components.StiText();
+			this.Text49.Name = "Text49";
+			this.Text49.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+			this.Text50 = new Stimulsoft.Report.Components.StiText();
+			this.Text50.Name = "Text50";
+			this.Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
+			this.Text51 = new Stimulsoft.Report.Components.StiText();
+			this.Text51.Name = "Text51";
+			this.Text51.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ".", ",");
+			this.Text51.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
+			this.Page6_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page7 = new Stimulsoft.Report.Components.StiPage();
+			this.Page7.Name = "Page7";
+			this.DataBand7 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand7.Name = "DataBand7";
+			this.DataBand7.DataSourceName = "SST";
+			this.Image7 = new Stimulsoft.Report.Components.StiImage();
+			this.Image7.Name = "Image7";
+			this.Image7.DataColumn = "SST.Page3";
+			this.Page7_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			this.Page8 = new Stimulsoft.Report.Components.StiPage();
+			this.Page8.Name = "Page8";
+			this.DataBand8 = new Stimulsoft.Report.Components.StiDataBand();
+			this.DataBand8.Name = "DataBand8";
+			this.DataBand8.DataSourceName = "SST";
+			this.Image8 = new Stimulsoft.Report.Components.StiImage();
+			this.Image8.Name = "Image8";
+			this.Image8.DataColumn = "SST.Page4";
+			this.Text4 = new Stimulsoft.Report.Components.StiText();
+			this.Text4.Name = "Text4";
+			this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+			this.Text10 = new Stimulsoft.Report.Components.StiText();
+			this.Text10.Name = "Text10";
+			this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+			this.Text11 = new Stimulsoft.Report.Components.StiText();
+			this.Text11.Name = "Text11";
+			this.Text11.BeforePrint += new System.EventHandler(this.Text11_Conditions);
+			this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+			this.Text12 = new Stimulsoft.Report.Components.StiText();
+			this.Text12.Name = "Text12";
+			this.Text12.BeforePrint += new System.EventHandler(this.Text12_Conditions);
+			this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+			this.TextInCells1 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells1.Name = "TextInCells1";
+			this.TextInCells1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells1__GetValue);
+			this.TextInCells2 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells2.Name = "TextInCells2";
+			this.TextInCells2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells2__GetValue);
+			this.TextInCells3 = new Stimulsoft.Report.Components.StiTextInCells();
+			this.TextInCells3.Name = "TextInCells3";
+			this.TextInCells3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextInCells3__GetValue);
+			this.Text14 = new Stimulsoft.Report.Components.StiText();
+			this.Text14.Name = "Text14";
+			this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+			this.Text15 = new Stimulsoft.Report.Components.StiText();
+			this.Text15.Name = "Text15";
+			this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+			this.Page8_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+			// Page1's band; InitializeComponent3 goes on from TextInCells12.
+			this.Page1.Report = this;
+			this.Page1.Watermark = this.Page1_Watermark;
+			this.DataBand1.Page = this.Page1;
+			this.DataBand1.Parent = this.Page1;
+			this.Image1.Page = this.Page1;
+			this.Image1.Parent = this.DataBand1;
+			this.Text5.Page = this.Page1;
+			this.Text5.Parent = this.DataBand1;
+			this.Text3.Page = this.Page1;
+			this.Text3.Parent = this.DataBand1;
+			this.TextInCells7.Page = this.Page1;
+			this.TextInCells7.Parent = this.DataBand1;
+			this.TextInCells8.Page = this.Page1;
+			this.TextInCells8.Parent = this.DataBand1;
+			this.TextInCells9.Page = this.Page1;
+			this.TextInCells9.Parent = this.DataBand1;
+			this.TextInCells10.Page = this.Page1;
+			this.TextInCells10.Parent = this.DataBand1;
+			this.TextInCells11.Page = this.Page1;
+			this.TextInCells11.Parent = this.DataBand1;
+			this.TextInCells12.Page = this.Page1;
+			this.InitializeComponent3();
+        }
     }
 }
