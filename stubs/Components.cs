@@ -33,9 +33,9 @@ namespace Stimulsoft.Report.Components
 
     public static class StiConditionHelper
     {
+        /// <summary>The stand-in draws nothing, so a font has nothing to change.</summary>
         public static void ApplyFont(object sender, Font font, StiConditionPermissions permissions)
         {
-            ((StiText)sender).Font = font;
         }
     }
 
@@ -123,8 +123,6 @@ namespace Stimulsoft.Report.Components
     {
         public StiBrush TextBrush { get; set; }
 
-        public Font Font { get; set; }
-
         public StiFormatService TextFormat { get; set; } = new StiGeneralFormatService();
 
         public event StiGetValueEventHandler GetValue;
@@ -206,14 +204,12 @@ namespace Stimulsoft.Base.Drawing
     {
     }
 
+    /// <summary>The stand-in draws nothing, so a brush keeps no colour.</summary>
     public class StiSolidBrush : StiBrush
     {
         public StiSolidBrush(Color color)
         {
-            Color = color;
         }
-
-        public Color Color { get; }
     }
 
     public enum StiBorderSides

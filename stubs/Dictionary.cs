@@ -32,23 +32,12 @@ namespace Stimulsoft.Report.Dictionary
         public object this[string column] => Position < Count ? Table.Rows[Position][column] : null;
     }
 
+    /// <summary>A column as the report declares it; values are read by column name from the DataSet.</summary>
     public class StiDataColumn
     {
         public StiDataColumn(string name, string alias, string nameInSource, Type type)
         {
-            Name = name;
-            Alias = alias;
-            NameInSource = nameInSource;
-            Type = type;
         }
-
-        public string Name { get; }
-
-        public string Alias { get; }
-
-        public string NameInSource { get; }
-
-        public Type Type { get; }
     }
 
     public static class StiFunctionsProgrammingShortcut
